@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
-using SdkDemo08.Properties;
 using System.IO.Ports;
 
 namespace SdkDemo08
@@ -13,7 +12,7 @@ namespace SdkDemo08
         /// The same gain is written to two register pairs. In each pair the high byte goes to the
         /// higher address first.
         /// </summary>
-        unsafe void setMELRODOR268AnalogGain( ushort value )
+        unsafe void setQHY268AnalogGain( ushort value )
         {
             writeCMOS( (ushort)( 49 ), MSB( value ) );
             writeCMOS( (ushort)( 48 ), LSB( value ) );
@@ -21,7 +20,7 @@ namespace SdkDemo08
             writeCMOS( (ushort)( 50 ), LSB( value ) );
         }
 
-        unsafe void setMELRODOR410AnalogGain( ushort value )
+        unsafe void setQHY410AnalogGain( ushort value )
         {
             writeCMOS( (ushort)( 62 ), MSB( value ) );
             writeCMOS( (ushort)( 61 ), LSB( value ) );
@@ -29,7 +28,7 @@ namespace SdkDemo08
             writeCMOS( (ushort)( 63 ), LSB( value ) );
         }
 
-        unsafe void setMELRODOR485AnalogGain( ushort value )
+        unsafe void setQHY485AnalogGain( ushort value )
         {
             // The value is capped at 2047 before splitting, so larger slider values write 2047
             // rather than wrapping.
@@ -45,7 +44,7 @@ namespace SdkDemo08
         /// <summary>
         /// Same 2047 cap as the 485 path, using this sensor's register pair.
         /// </summary>
-        unsafe void setMELRODOR492AnalogGain( ushort value )
+        unsafe void setQHY492AnalogGain( ushort value )
         {
             if ( value > 2047 )
             {
@@ -63,26 +62,26 @@ namespace SdkDemo08
             // label still updates.
             if ( sensorModel == 455 )
             {
-                setMELRODOR600AnalogGain( (ushort)hScrollBar2.Value );
+                setQHY600AnalogGain( (ushort)hScrollBar2.Value );
             }
 
             if ( sensorModel == 571 )
             {
-                setMELRODOR268AnalogGain( (ushort)hScrollBar2.Value );
+                setQHY268AnalogGain( (ushort)hScrollBar2.Value );
             }
 
             if ( sensorModel == 410 )
             {
-                setMELRODOR410AnalogGain( (ushort)hScrollBar2.Value );
+                setQHY410AnalogGain( (ushort)hScrollBar2.Value );
             }
 
             if ( sensorModel == 485 )
             {
-                setMELRODOR485AnalogGain( (ushort)hScrollBar2.Value );
+                setQHY485AnalogGain( (ushort)hScrollBar2.Value );
             }
             if ( sensorModel == 492 )
             {
-                setMELRODOR492AnalogGain( (ushort)hScrollBar2.Value );
+                setQHY492AnalogGain( (ushort)hScrollBar2.Value );
             }
         }
 
@@ -113,24 +112,24 @@ namespace SdkDemo08
             // Model 492 has no crop path here, so the slider does nothing for it.
             if ( sensorModel == 455 )
             {
-                setMELRODOR600CropV_START( (ushort)i );
+                setQHY600CropV_START( (ushort)i );
             }
 
 
             if ( sensorModel == 571 )
             {
-                setMELRODOR268CropV_START( (ushort)i );
+                setQHY268CropV_START( (ushort)i );
             }
 
             if ( sensorModel == 410 )
             {
-                setMELRODOR410CropV_START( (ushort)i );
+                setQHY410CropV_START( (ushort)i );
 
             }
 
             if ( sensorModel == 485 )
             {
-                setMELRODOR485CropV_START( (ushort)i );
+                setQHY485CropV_START( (ushort)i );
             }
         }
 
@@ -139,22 +138,22 @@ namespace SdkDemo08
             label11.Text = hScrollBar7.Value.ToString();
             if ( sensorModel == 455 )
             {
-                setMELRODOR600CropV_SIZE( (ushort)hScrollBar7.Value );
+                setQHY600CropV_SIZE( (ushort)hScrollBar7.Value );
             }
 
             if ( sensorModel == 571 )
             {
-                setMELRODOR268CropV_SIZE( (ushort)hScrollBar7.Value );
+                setQHY268CropV_SIZE( (ushort)hScrollBar7.Value );
             }
 
             if ( sensorModel == 410 )
             {
-                setMELRODOR410CropV_SIZE( (ushort)hScrollBar7.Value );
+                setQHY410CropV_SIZE( (ushort)hScrollBar7.Value );
             }
 
             if ( sensorModel == 485 )
             {
-                setMELRODOR485CropV_SIZE( (ushort)hScrollBar7.Value );
+                setQHY485CropV_SIZE( (ushort)hScrollBar7.Value );
             }
         }
 
@@ -227,7 +226,7 @@ namespace SdkDemo08
         {
             label16.Text = "VMAX:" + hScrollBar5.Value.ToString();
             ushort data = (ushort)hScrollBar5.Value;
-            //for MELRODOR492,MELRODOR485 write VMAX to cmos registers 
+            //for QHY492,QHY485 write VMAX to cmos registers 
             if ( sensorModel == 492 )
             {
                 writeCMOS( (ushort)12459, MSB2( data ) );
@@ -260,31 +259,31 @@ namespace SdkDemo08
         {
         }
 
-        private unsafe void setMELRODOR600SHR( ushort value )
+        private unsafe void setQHY600SHR( ushort value )
         {
             writeCMOS( (ushort)( 23 ), MSB( value ) );
             writeCMOS( (ushort)( 22 ), LSB( value ) );
         }
 
-        unsafe void setMELRODOR268SHR( ushort value )
+        unsafe void setQHY268SHR( ushort value )
         {
             writeCMOS( (ushort)( 25 ), MSB( value ) );
             writeCMOS( (ushort)( 24 ), LSB( value ) );
         }
 
-        unsafe void setMELRODOR410SHR( ushort value )
+        unsafe void setQHY410SHR( ushort value )
         {
             writeCMOS( (ushort)( 6 ), MSB( value ) );
             writeCMOS( (ushort)( 5 ), LSB( value ) );
         }
 
-        unsafe void setMELRODOR485SHR( ushort value )
+        unsafe void setQHY485SHR( ushort value )
         {
             writeCMOS( (ushort)( 12370 ), MSB2( value ) );
             writeCMOS( (ushort)( 12369 ), MSB1( value ) );
             writeCMOS( (ushort)( 12368 ), MSB0( value ) );
         }
-        unsafe void setMELRODOR492SHR( ushort value )
+        unsafe void setQHY492SHR( ushort value )
         {
             writeCMOS( (ushort)( 12333 ), MSB( value ) );
             writeCMOS( (ushort)( 12332 ), LSB( value ) );
@@ -294,27 +293,27 @@ namespace SdkDemo08
             label18.Text = "SHR=" + hScrollBar11.Value.ToString();
             if ( sensorModel == 455 )
             {
-                setMELRODOR600SHR( (ushort)hScrollBar11.Value );
+                setQHY600SHR( (ushort)hScrollBar11.Value );
             }
 
             if ( sensorModel == 571 )
             {
-                setMELRODOR268SHR( (ushort)hScrollBar11.Value );
+                setQHY268SHR( (ushort)hScrollBar11.Value );
             }
 
             if ( sensorModel == 410 )
             {
-                setMELRODOR410SHR( (ushort)hScrollBar11.Value );
+                setQHY410SHR( (ushort)hScrollBar11.Value );
             }
 
             if ( sensorModel == 485 )
             {
-                setMELRODOR485SHR( (ushort)hScrollBar11.Value );
+                setQHY485SHR( (ushort)hScrollBar11.Value );
             }
 
             if ( sensorModel == 492 )
             {
-                setMELRODOR492SHR( (ushort)hScrollBar11.Value );
+                setQHY492SHR( (ushort)hScrollBar11.Value );
             }
         }
 
@@ -1064,7 +1063,7 @@ namespace SdkDemo08
 
         private unsafe void button15_Click_1( object sender, EventArgs e )
         {
-            setSVR( (uint)( 0 ) );
+            setSVR( (ushort)( 0 ) );
             writeCMOS( (ushort)( 0x3002 ), (ushort)( 0x0001 ) );
         }
 

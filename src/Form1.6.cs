@@ -144,6 +144,52 @@ namespace SdkDemo08
             writeFPGA(4, 1);
             labelBDGPS.Text = "Current is BD mode";
         }
+
+        private void button205_Click(object sender, EventArgs e)
+        {
+            writeFPGA(5, Convert.ToUInt16(textBoxGPIOMODE.Text));
+        }
+
+        private void button206_Click(object sender, EventArgs e)
+        {
+            writeFPGA(6, Convert.ToUInt16(textBoxLEDSTART.Text));
+            writeFPGA(7, Convert.ToUInt16(textBoxLEDEND.Text));
+        }
+
+        private void checkBoxGPIO1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxGPIO1.Checked) writeFPGA(64, 1);
+            else writeFPGA(64, 0);
+        }
+
+        private void checkBoxGPIO2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxGPIO2.Checked) writeFPGA(65, 1);
+            else writeFPGA(65, 0);
+        }
+
+        private void checkBoxGPIO3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxGPIO3.Checked) writeFPGA(66, 1);
+            else writeFPGA(66, 0);
+        }
+
+        private void checkBoxGPIO4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxGPIO4.Checked) writeFPGA(67, 1);
+            else writeFPGA(67, 0);
+        }
+
+        private void checkBoxEnableTrigOut_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxEnableTrigOut.Checked) writeFPGA(68, 1);
+            else writeFPGA(68, 0);
+        }
+
+        private void tabPageQHY600PRO_Click(object sender, EventArgs e)
+        {
+
+        }
         #endregion
 
         #region  QHY174 Old source code
@@ -820,6 +866,21 @@ namespace SdkDemo08
             richTextBox1.AppendText("uint32_t STDCALL GetQHYCCDParamMinMaxStep(qhyccd_handle *handle, CONTROL_ID controlId, double *min, double *max, double *step)");
             richTextBox1.AppendText("\r\n");
             richTextBox1.AppendText("min:" + min + " max:" + max + " step:" + step);
+            richTextBox1.AppendText("\r\n");
+        }
+        #endregion
+
+        #region 
+        private void button180_Click(object sender, EventArgs e)
+        {
+            uint linePeriod = 0;
+            uint framePeriod = 0;
+            uint actualExposure = 0;
+            uint isLongExposureMode = 0;
+            UInt32 ret = ASCOM.QHYCCD.libqhyccd.GetQHYCCDPreciseExposureInfo(camhandle, ref linePeriod, ref framePeriod, ref actualExposure, ref isLongExposureMode);
+            richTextBox1.AppendText("uint32_t STDCALL GetQHYCCDPreciseExposureInfo(qhyccd_handle *h, uint32_t *linePeriod, uint32_t *framePeriod, uint32_t *actualExposure, uint32_t *isLongExposureMode)");
+            richTextBox1.AppendText("\r\n");
+            richTextBox1.AppendText("linePeriod:" + linePeriod + " framePeriod:" + framePeriod + " actualExposure:" + actualExposure + " isLongExposureMode:" + isLongExposureMode + " ret=" + ret);
             richTextBox1.AppendText("\r\n");
         }
         #endregion

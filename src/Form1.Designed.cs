@@ -747,7 +747,7 @@ namespace SdkDemo08
             LowLevelA4(0, 8, 0, 8, 0, 8);
             enableDDR(false);
             // The analog gain is applied last, after DDR is disabled.
-            setMELRODOR492AnalogGain(1320);
+            setQHY492AnalogGain(1320);
         }
 
         private void button76_Click(object sender, EventArgs e)

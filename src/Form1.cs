@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Timers;
 using System.Text;
-using QHY.Net.Demo.USBCamera;
 using System.Runtime.InteropServices;
 using ASCOM.QHYCCD; 
 namespace SdkDemo08
@@ -36,6 +35,22 @@ namespace SdkDemo08
         private byte[] word_position_before = new byte[100];
         private byte[] ErrorScanSum = new byte[100];
         System.IO.Ports.SerialPort ComDevice = new System.IO.Ports.SerialPort();
+        private static IntPtr camhandle;
+        private int isConnect = 0;
+        private uint ret;
+        private uint length = 1280 * 1024 * 2;  // the camera's largest frame is 1280 x 1024, 6 bytes a pixel in 16-bit colour
+        private uint x, h, bpp, c;
+        private byte[] rawArray;
+        private byte[] rgbArray;
+        private Bitmap bitmap;
+        private Rectangle rectangle;
+        private System.Drawing.Imaging.BitmapData bmpData;
+        private IntPtr ptr;
+        private uint s, index;
+        private int pixData;
+        private bool SDKAPI = false;
+        private int counter_timer = 0;
+        private bool SDK_LIVESTOP = false;
         public Form1()
         {
             //
