@@ -171,9 +171,7 @@ namespace SdkDemo08
 
         private void checkBox9_CheckedChanged(object sender, EventArgs e)
         {
-            // This reads checkBoxTrain, not checkBox9, so the state of checkBox9 itself has no
-            // effect on what gets written.
-            if (checkBoxTrain.Checked) writeFPGA2(2, 0x1);
+            if (checkBox9.Checked) writeFPGA2(2, 0x1);
             else writeFPGA2(2, 0x0);
 
         }
