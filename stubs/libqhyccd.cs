@@ -45,7 +45,7 @@ namespace ASCOM.QHYCCD
         private static bool debayer, exposing, living;
         private static ushort burstStart, burstEnd;
         private static uint burstPatch, frameCounter, trigerMode, antiRBI;
-        private static bool burstEnable, burstCount, burstIdle, trigerFunction;
+        private static bool burstEnable, burstCount, trigerFunction;
         private static readonly double[] combine = new double[5];
         private static double targetTemperature;
         private static readonly List<uint[]> guidePulses = new List<uint[]>();
@@ -262,16 +262,12 @@ namespace ASCOM.QHYCCD
 
         public static uint SetQHYCCDBurstIDLE(IntPtr h)
         {
-            if (!Open(h)) return Failed;
-            burstIdle = true;
-            return 0;
+            return Open(h) ? 0 : Failed;
         }
 
         public static uint ReleaseQHYCCDBurstIDLE(IntPtr h)
         {
-            if (!Open(h)) return Failed;
-            burstIdle = false;
-            return 0;
+            return Open(h) ? 0 : Failed;
         }
 
         public static uint EnableQHYCCDBurstCountFun(IntPtr h, bool value)

@@ -48,10 +48,7 @@ namespace SdkDemo08.Tests
             Run(w =>
             {
                 w.Connect();
-                w.Page("tabPageFPGA");
-                w.Set("textBoxFpgaIndex", "300");
-                w.Set("textBoxFpgaValue", "5");
-                w.Click("buttonWriteFPGA");
+                w.WriteFpga(300, "5");
                 w.Set("textBoxFpgaIndex", "259");
                 w.Click("button48");
                 Assert.Equal(5, Fpga(0)[300]);
@@ -71,8 +68,7 @@ namespace SdkDemo08.Tests
                 w.Click("button48");
                 Assert.Equal(6, Fpga(1)[3]);
                 Assert.Equal(5, Fpga(1)[259]);
-                w.Set("textBoxFpgaIndex", "300");
-                w.Click("buttonWriteFPGA");
+                w.WriteFpga(300, "6");
                 Assert.Equal(6, Fpga(0)[44]);
                 Assert.Equal(5, Fpga(0)[300]);
             });

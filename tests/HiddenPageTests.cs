@@ -8,13 +8,6 @@ namespace SdkDemo08.Tests
     /// <summary>The jobs of the eight pages Form1_Load hides, each re-attached to tabLVDS first.</summary>
     public class HiddenPageTests
     {
-        private static void WriteFpga(Window w, int index, string hexValue)
-        {
-            w.Set("textBoxFpgaIndex", index.ToString());
-            w.Set("textBoxFpgaValue", hexValue);
-            w.Click("buttonWriteFPGA");
-        }
-
         [Fact]
         public void CmosPageWritesModelSlidersRegistersBitsInitsPatternsBurstAndCommands()
         {
@@ -65,9 +58,8 @@ namespace SdkDemo08.Tests
             Run(w =>
             {
                 w.Connect();
-                w.Page("tabPageFPGA");
-                WriteFpga(w, 28, "98");
-                WriteFpga(w, 29, "E0");
+                w.WriteFpga(28, "98");
+                w.WriteFpga(29, "E0");
                 w.Click("button38");
                 Assert.Equal(8, w.Log.Split('\n').Count(l => l.StartsWith("pos=36")));
                 Assert.Equal(8, w.Log.Split('\n').Count(l => l.Contains("success")));
@@ -82,8 +74,8 @@ namespace SdkDemo08.Tests
                 w.Set("textBoxLane", "5");
                 w.Click("button49");
                 Assert.Equal(5, Fpga(0)[0x58]);
-                WriteFpga(w, 50, "2");
-                WriteFpga(w, 51, "0");
+                w.WriteFpga(50, "2");
+                w.WriteFpga(51, "0");
                 w.Click("button99");
                 Assert.Equal(81.5.ToString(), w["button99"].Text);
                 w.Check("checkBox4", true);

@@ -184,13 +184,8 @@ namespace SdkDemo08.Tests
             Run(w =>
             {
                 w.Connect();
-                w.Page("tabPageFPGA");
-                w.Set("textBoxFpgaIndex", "51");
-                w.Set("textBoxFpgaValue", "1");
-                w.Click("buttonWriteFPGA");
-                w.Set("textBoxFpgaIndex", "52");
-                w.Set("textBoxFpgaValue", "2C");
-                w.Click("buttonWriteFPGA");
+                w.WriteFpga(51, "1");
+                w.WriteFpga(52, "2C");
                 w.Page("tabPageLVDS");
                 w.Click("button129");
                 Assert.Equal(16, Regex.Matches(w.Log, "(300 ){23}").Count);

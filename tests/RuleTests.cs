@@ -71,19 +71,13 @@ namespace SdkDemo08.Tests
             Run(w =>
             {
                 w.Connect();
-                w.Page("tabPageFPGA");
-                w.Set("textBoxFpgaIndex", "28");
-                w.Set("textBoxFpgaValue", "31");
-                w.Click("buttonWriteFPGA");
-                w.Set("textBoxFpgaIndex", "29");
-                w.Set("textBoxFpgaValue", "D0");
-                w.Click("buttonWriteFPGA");
+                w.WriteFpga(28, "31");
+                w.WriteFpga(29, "D0");
                 w.Click("button38");
                 Assert.Equal(8, w.Log.Split('\n').Count(l => l.StartsWith("pos=25")));
                 Assert.Equal(8, w.Log.Split('\n').Count(l => l.Contains("failur")));
 
-                w.Set("textBoxFpgaValue", "D1");
-                w.Click("buttonWriteFPGA");
+                w.WriteFpga(29, "D1");
                 w.Click("button38");
                 Assert.Equal(8, w.Log.Split('\n').Count(l => l.StartsWith("pos=0")));
                 Assert.Contains("0 0 0 0 0 0 0 0", w.Log);

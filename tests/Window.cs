@@ -86,6 +86,15 @@ namespace SdkDemo08.Tests
             typeof(ScrollBar).GetMethod("OnScroll", Any).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, value) });
         }
 
+        /// <summary>Writes an FPGA register from the FPGA page, as its Write FPGA button does.</summary>
+        public void WriteFpga(int index, string hexValue)
+        {
+            Page("tabPageFPGA");
+            Set("textBoxFpgaIndex", index.ToString());
+            Set("textBoxFpgaValue", hexValue);
+            Click("buttonWriteFPGA");
+        }
+
         public void Connect()
         {
             Set("textBox15", "0");
