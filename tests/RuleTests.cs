@@ -83,5 +83,25 @@ namespace SdkDemo08.Tests
                 Assert.Contains("0 0 0 0 0 0 0 0", w.Log);
             });
         }
+
+        [Fact]
+        public void SyncPhaseSearchSetsTheMiddleOfTheFirstRunOrFallsBackToZero()
+        {
+            Run(w =>
+            {
+                w.Connect();
+                for (int i = 33; i < 39; i++) w.WriteFpga(i, i == 35 ? "98" : "0");
+                w.Click("button14");
+                Assert.Contains("Find Train Position:2", w.Log);
+                Assert.EndsWith("SET SYNC INPUT DELAY:1", w.Log);
+                Assert.Equal(1, Camera<byte[]>("inputDelay")[99]);
+                Assert.Equal(0xde, Cmos[0x15]);
+
+                w.WriteFpga(35, "0");
+                w.Click("button14");
+                Assert.EndsWith("sync phase correction not success:", w.Log);
+                Assert.Equal(0, Camera<byte[]>("inputDelay")[99]);
+            });
+        }
     }
 }
