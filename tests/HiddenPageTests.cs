@@ -190,15 +190,19 @@ namespace SdkDemo08.Tests
             Run(w =>
             {
                 w.Connect();
+                void Resolution(string width, string height, string bin)
+                {
+                    w.Set("textBoxSizeX", width);
+                    w.Set("textBoxSizeY", height);
+                    w.Click("button168");
+                    w.Set("textBoxWBIN", bin);
+                    w.Set("textBoxHBIN", bin);
+                    w.Click("button169");
+                }
                 w.Page("tabPageSDK");
                 w.Click("button166");
                 Assert.Equal("1280", w["textBoxSizeX"].Text);
-                w.Set("textBoxSizeX", "640");
-                w.Set("textBoxSizeY", "480");
-                w.Click("button168");
-                w.Set("textBoxWBIN", "2");
-                w.Set("textBoxHBIN", "2");
-                w.Click("button169");
+                Resolution("640", "480", "2");
                 w.Set("textBoxBITS", "8");
                 w.Click("button170");
                 Assert.DoesNotContain("ret=4294967295", w.Log);
@@ -217,12 +221,7 @@ namespace SdkDemo08.Tests
                 Assert.Matches("framecounter:[1-9]", w.Log);
                 var raw = w.Get<byte[]>("rawArray");
                 Assert.True(raw[318] < raw[319] && raw[319] > raw[320], "an 8-bit row of 640 / 2 pixels");
-                w.Set("textBoxSizeX", "1280");
-                w.Set("textBoxSizeY", "1024");
-                w.Click("button168");
-                w.Set("textBoxWBIN", "1");
-                w.Set("textBoxHBIN", "1");
-                w.Click("button169");
+                Resolution("1280", "1024", "1");
 
                 w.Set("textBoxParamNumber", ((int)StructModel.CONTROL_ID.CONTROL_USBTRAFFIC).ToString());
                 w.Set("textBoxParamValue", "12.5");
