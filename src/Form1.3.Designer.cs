@@ -1804,12 +1804,13 @@ namespace SdkDemo08
             // 
             // button144
             // 
-            this.button144.Location = new System.Drawing.Point(7, 308);
+            this.button144.Location = new System.Drawing.Point(506, 218);
             this.button144.Name = "button144";
             this.button144.Size = new System.Drawing.Size(90, 23);
             this.button144.TabIndex = 21;
-            this.button144.Text = "button144";
+            this.button144.Text = "AF Send";
             this.button144.UseVisualStyleBackColor = true;
+            this.button144.Click += new System.EventHandler(this.button144_Click);
             // 
             // button143
             // 

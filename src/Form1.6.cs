@@ -737,6 +737,16 @@ namespace SdkDemo08
             byte data = Convert.ToByte(textBoxLLAE.Text);
             LowLevelAE(data);
         }
+
+        private void button144_Click(object sender, EventArgs e)
+        {
+            byte auto = Convert.ToByte(textBoxLLAF_AUTO.Text);
+            byte pwm = Convert.ToByte(textBoxLLAF_PWM.Text);
+            byte unit = Convert.ToByte(textBoxLLAF_UNIT.Text);
+            ushort c = Convert.ToUInt16(textBoxLLAF_C.Text);
+            ushort adu = Convert.ToUInt16(textBoxLLAF_ADU.Text);
+            LowLevelAF(auto, pwm, unit, c, adu);
+        }
         #endregion
 
         private void button158_Click(object sender, EventArgs e)

@@ -121,6 +121,22 @@ namespace SdkDemo08.Tests
                 Assert.Equal(new byte[] { 0, 0, 3, 0xE8, 0, 100 }, Camera<System.Collections.Generic.Dictionary<ushort, byte[]>>("subPackets")[22].Take(6));
                 w.Click("button145");
                 Assert.EndsWith(41.5.ToString() + "%", w.Log);
+
+                w.Set("textBoxLLAF_AUTO", "1");
+                w.Set("textBoxLLAF_PWM", "200");
+                w.Set("textBoxLLAF_UNIT", "3");
+                w.Set("textBoxLLAF_C", "300");
+                w.Set("textBoxLLAF_ADU", "4660");
+                w.Click("button144");
+                Assert.Equal(new byte[] { 175, 1, 200, 3, 1, 44, 18, 52, 0 }, Packet(0xAF).Take(9));
+                w.Set("textBoxLLAF_PWM", "300");
+                Assert.Throws<System.OverflowException>(() => w.Click("button144"));
+                Assert.Equal(200, Packet(0xAF)[2]);
+                w.Page("tabPageLowLevelRead");
+                w.Click("button1");
+                Assert.Contains("current pwm value:200", w.Log);
+                Assert.Contains("temperature control mode:1 ", w.Log);
+                Assert.Contains("target temperature(ADU):4660", w.Log);
             });
         }
 
