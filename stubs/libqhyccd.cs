@@ -41,16 +41,15 @@ namespace ASCOM.QHYCCD
         private static readonly Dictionary<ushort, byte[]> subPackets = new Dictionary<ushort, byte[]>();
 
         private static readonly Dictionary<StructModel.CONTROL_ID, double> parameters = new Dictionary<StructModel.CONTROL_ID, double>();
-        private static uint startX, startY, sizeX = Width, sizeY = Height, binX = 1, binY = 1, bits = 16, streamMode;
+        private static uint sizeX = Width, sizeY = Height, binX = 1, binY = 1, bits = 16, streamMode;
         private static bool debayer, exposing, living;
         private static ushort burstStart, burstEnd;
-        private static uint burstPatch, frameCounter, trigerMode, antiRBI;
-        private static bool burstEnable, burstCount, trigerFunction;
+        private static uint trigerMode, antiRBI;
+        private static bool burstEnable, burstCount;
         private static readonly double[] combine = new double[5];
         private static double targetTemperature;
         private static readonly List<uint[]> guidePulses = new List<uint[]>();
         private static string cfwOrder = "0";
-        private static readonly Dictionary<string, uint> advanced = new Dictionary<string, uint>();
         // The camera's own sensors.
         private static double humidity = 41.5, pressure = 1013.2, temperature = 24.6;
 
@@ -148,7 +147,7 @@ namespace ASCOM.QHYCCD
         public static uint SetQHYCCDResolution(IntPtr h, uint x, uint y, uint xsize, uint ysize)
         {
             if (!Open(h) || xsize == 0 || ysize == 0 || x + xsize > Width || y + ysize > Height) return Failed;
-            startX = x; startY = y; sizeX = xsize; sizeY = ysize;
+            sizeX = xsize; sizeY = ysize;
             return 0;
         }
 
@@ -235,7 +234,6 @@ namespace ASCOM.QHYCCD
                     }
                 }
             w = width; ht = height; bpp = bits; channels = ch;
-            if (burstCount) frameCounter++;
             return 0;
         }
 
@@ -255,9 +253,7 @@ namespace ASCOM.QHYCCD
 
         public static uint SetQHYCCDBurstModePatchNumber(IntPtr h, uint value)
         {
-            if (!Open(h)) return Failed;
-            burstPatch = value;
-            return 0;
+            return Open(h) ? 0 : Failed;
         }
 
         public static uint SetQHYCCDBurstIDLE(IntPtr h)
@@ -279,9 +275,7 @@ namespace ASCOM.QHYCCD
 
         public static uint ResetQHYCCDFrameCounter(IntPtr h)
         {
-            if (!Open(h)) return Failed;
-            frameCounter = 0;
-            return 0;
+            return Open(h) ? 0 : Failed;
         }
 
         public static uint SetQHYCCDEnableLiveModeAntiRBI(IntPtr h, uint value)
@@ -300,9 +294,7 @@ namespace ASCOM.QHYCCD
 
         public static uint SetQHYCCDTrigerFunction(IntPtr h, bool value)
         {
-            if (!Open(h)) return Failed;
-            trigerFunction = value;
-            return 0;
+            return Open(h) ? 0 : Failed;
         }
 
         public static uint SetQHYCCDTrigerMode(IntPtr h, uint mode)
@@ -365,7 +357,7 @@ namespace ASCOM.QHYCCD
             return 0;
         }
 
-        // "set<name><hex value>" (the value begins at the first digit) stores the value under the name; the reply is "<name>=<decimal value>".
+        // "set<name><hex value>" (the value begins at the first digit) is answered "<name>=<decimal value>".
         public static uint SetQHYCCDAdvancedCommand(IntPtr h, uint length, byte[] command, ref uint replyLength, byte[] reply)
         {
             if (!Open(h)) return Failed;
@@ -376,7 +368,6 @@ namespace ASCOM.QHYCCD
             if (!text.StartsWith("set") || end == 3 || !uint.TryParse(text.Substring(end), System.Globalization.NumberStyles.HexNumber, null, out value))
                 return Failed;
             string name = text.Substring(3, end - 3);
-            advanced[name] = value;
             byte[] answer = Encoding.ASCII.GetBytes(name + "=" + value);
             replyLength = (uint)Math.Min(answer.Length, reply.Length);
             Array.Copy(answer, reply, replyLength);
