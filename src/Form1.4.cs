@@ -97,7 +97,7 @@ namespace SdkDemo08
                 byte j = 0;
                 // Delays 0 to 22 are each applied and left for 50 ms before sampling the one slot
                 // at pos + 33. After this loop the hardware is left at delay 22 until a run is
-                // found.
+                // found, or set back to 0 when none is.
                 for (j = 0; j < 23; j++)
                 {
                     SetInputDelay(temp, j);
@@ -126,6 +126,12 @@ namespace SdkDemo08
                         // to 23, which fails j < 21, so later runs are ignored.
                         j = 22;
                     }
+                }
+                // The loop ends at 21 only when no run of three was found.
+                if (j == 21)
+                {
+                    SetInputDelay(temp, 0);
+                    richTextBox1.AppendText("sync phase correction not success:");
                 }
             }
             else

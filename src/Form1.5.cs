@@ -488,11 +488,11 @@ namespace SdkDemo08
 
         private void button104_Click(object sender, EventArgs e)
         {
-            button104.Enabled = false;
             ushort sleepframes = 10;
             // The default of 10 is always overwritten. A non-numeric or out-of-range entry throws
-            // after the button is disabled, so the button stays disabled.
+            // before the button is disabled, so the button stays usable.
             sleepframes = Convert.ToUInt16(textBox16.Text);
+            button104.Enabled = false;
             // The sensor is held idle and register 54 is cleared while the sleep count and lock
             // frame are rewritten. Register 54 is set again before idle is released.
             setIDLE();

@@ -728,10 +728,10 @@ namespace SdkDemo08
         {
             uint ret = 0;
             // Each step runs only while the previous one returned 0, so the first failure skips
-            // all later settings. The method returns 0 regardless of the outcome.
+            // all later settings. The method returns the result of the last setting it tried.
             if (ret == 0)
             {
-                ret = libqhyccd.SetQHYCCDParam(camhandle, StructModel.CONTROL_ID.CONTROL_EXPOSURE, exposure_times);
+                ret = libqhyccd.SetQHYCCDParam(handle, StructModel.CONTROL_ID.CONTROL_EXPOSURE, exposure_times);
             }
             else
             {
@@ -739,7 +739,7 @@ namespace SdkDemo08
             }
             if (ret == 0)
             {
-                ret = libqhyccd.SetQHYCCDParam(camhandle, StructModel.CONTROL_ID.CONTROL_GAIN, gain_num);
+                ret = libqhyccd.SetQHYCCDParam(handle, StructModel.CONTROL_ID.CONTROL_GAIN, gain_num);
             }
             else
             {
@@ -747,7 +747,7 @@ namespace SdkDemo08
             }
             if (ret == 0)
             {
-                ret = libqhyccd.SetQHYCCDParam(camhandle, StructModel.CONTROL_ID.CONTROL_OFFSET, offSet_num);
+                ret = libqhyccd.SetQHYCCDParam(handle, StructModel.CONTROL_ID.CONTROL_OFFSET, offSet_num);
             }
             else
             {
@@ -755,13 +755,13 @@ namespace SdkDemo08
             }
             if (ret == 0)
             {
-                ret = libqhyccd.SetQHYCCDParam(camhandle, StructModel.CONTROL_ID.CONTROL_USBTRAFFIC, usbTraffic_num);
+                ret = libqhyccd.SetQHYCCDParam(handle, StructModel.CONTROL_ID.CONTROL_USBTRAFFIC, usbTraffic_num);
             }
             else
             {
                 MessageBox.Show("failure set usbTraffic");
             }
-            return 0;
+            return ret;
         }
         private void single_Click(object sender, System.EventArgs e)
         {
@@ -771,8 +771,9 @@ namespace SdkDemo08
             libqhyccd.SetQHYCCDDebayerOnOff(camhandle, true);
             // The buffer holds length * 3 bytes, which must fit 16-bit RGB at 6 bytes per pixel.
             rawArray = new byte[length * 3];
-            // This polls without a timeout until the SDK returns 0 for a complete frame.
-            while (ret != 0)
+            // This polls until the SDK returns 0 for a complete frame, and gives up after 100
+            // failed tries, leaving the picture as it was.
+            for (int tries = 0; ret != 0 && tries < 100; tries++)
             {
                 ret = libqhyccd.C_GetQHYCCDSingleFrame(camhandle, ref x, ref h, ref bpp, ref c, rawArray);
             }
@@ -803,7 +804,9 @@ namespace SdkDemo08
 
                 System.Runtime.InteropServices.Marshal.Copy(rgbArray, 0, ptr, (int)(x * h) * 4);
                 bitmap.UnlockBits(bmpData);
+                Image shown = pictureBox1.Image;
                 pictureBox1.Image = bitmap;
+                if (shown != null) shown.Dispose();
             }
 
         }
@@ -817,7 +820,7 @@ namespace SdkDemo08
             libqhyccd.ExpQHYCCDSingleFrame(camhandle);
             libqhyccd.SetQHYCCDDebayerOnOff(camhandle, true);
             rawArray = new byte[length * 3];
-            while (ret != 0)
+            for (int tries = 0; ret != 0 && tries < 100; tries++)
             {
                 ret = libqhyccd.C_GetQHYCCDSingleFrame(camhandle, ref x, ref h, ref bpp, ref c, rawArray);
             }
@@ -833,17 +836,20 @@ namespace SdkDemo08
                 for (uint i = 0; i < h; i++)
                     for (uint j = 0; j < x; j++)
                     {
-                        rgbArray[s] = rawArray[index + 1];
-                        rgbArray[s + 1] = rawArray[index + 3];
-                        rgbArray[s + 2] = rawArray[index + 5];
+                        // With debayer on, an 8-bit pixel is three bytes, one for each colour.
+                        rgbArray[s] = rawArray[index];
+                        rgbArray[s + 1] = rawArray[index + 1];
+                        rgbArray[s + 2] = rawArray[index + 2];
                         rgbArray[s + 3] = 255;
                         s = s + 4;
-                        index = index + 6;
+                        index = index + 3;
                     }
 
                 System.Runtime.InteropServices.Marshal.Copy(rgbArray, 0, ptr, (int)(x * h) * 4);
                 bitmap.UnlockBits(bmpData);
+                Image shown = pictureBox1.Image;
                 pictureBox1.Image = bitmap;
+                if (shown != null) shown.Dispose();
             }
         }
         private void button2_Click(object sender, System.EventArgs e)
@@ -851,7 +857,7 @@ namespace SdkDemo08
             libqhyccd.SetQHYCCDBitsMode(camhandle, 8);
             uint ret = 1;
             libqhyccd.ExpQHYCCDSingleFrame(camhandle);
-            while (ret != 0)
+            for (int tries = 0; ret != 0 && tries < 100; tries++)
             {
                 ret = libqhyccd.C_GetQHYCCDSingleFrame(camhandle, ref x, ref h, ref bpp, ref c, rawArray);
             }
@@ -867,21 +873,23 @@ namespace SdkDemo08
                 for (uint i = 0; i < h; i++)
                     for (uint j = 0; j < x; j++)
                     {
-                        // This treats the frame as mono 16-bit, 2 bytes per pixel. The high byte
-                        // is copied to all three colours and alpha is 125, half transparent.
-                        // rawArray must already be sized by an earlier grab.
-                        pixData = rawArray[index + 1];
+                        // The frame is 8-bit with c bytes per pixel (3 while debayer is on). The
+                        // first byte is copied to all three colours and alpha is 125, half
+                        // transparent. rawArray must already be sized by an earlier grab.
+                        pixData = rawArray[index];
                         rgbArray[s] = (byte)pixData;//b
                         rgbArray[s + 1] = (byte)pixData;
                         rgbArray[s + 2] = (byte)pixData;
                         rgbArray[s + 3] = 125;
                         s = s + 4;
-                        index = index + 2;
+                        index = index + c;
                     }
 
                 System.Runtime.InteropServices.Marshal.Copy(rgbArray, 0, ptr, (int)(x * h) * 4);
                 bitmap.UnlockBits(bmpData);
+                Image shown = pictureBox1.Image;
                 pictureBox1.Image = bitmap;
+                if (shown != null) shown.Dispose();
             }
         }
         private void setQHY600OFFSET(ushort value)

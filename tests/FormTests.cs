@@ -113,13 +113,22 @@ namespace SdkDemo08.Tests
                 Assert.Equal(16u, Camera<uint>("bits"));
                 Assert.True(frame.GetPixel(0, 0).R < frame.GetPixel(1279, 1023).R);
 
+                // 8-bit frames come with debayer on, 3 bytes a pixel: the last pixel is the brightest.
                 w.Click("button57");
                 Assert.Equal(8u, Camera<uint>("bits"));
-                Assert.NotSame(frame, ((PictureBox)w["pictureBox1"]).Image);
+                var colour = (Bitmap)((PictureBox)w["pictureBox1"]).Image;
+                Assert.Equal(254, colour.GetPixel(1279, 1023).R);
+                Assert.Equal(127, colour.GetPixel(1152, 0).B);
                 w.Click("button58");
                 var mono = (Bitmap)((PictureBox)w["pictureBox1"]).Image;
                 Assert.Equal(new Size(1280, 1024), mono.Size);
                 Assert.Equal(125, mono.GetPixel(5, 5).A);
+                Assert.Equal(254, mono.GetPixel(1279, 1023).G);
+
+                // A camera that delivers no frame leaves the picture as it was.
+                w.Boxes(() => w.Click("DisConnection"));
+                w.Click("button56");
+                Assert.Same(mono, ((PictureBox)w["pictureBox1"]).Image);
             });
         }
 

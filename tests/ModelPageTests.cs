@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -134,6 +135,9 @@ namespace SdkDemo08.Tests
                 Assert.Equal(20u, Register(0, 56, 2));
                 Assert.Equal(21u, Register(0, 37, 2));
                 Assert.Equal(1, Fpga(0)[54]);
+                Assert.True(w["button104"].Enabled);
+                w.Set("textBox16", "ten");
+                Assert.Throws<FormatException>(() => w.Click("button104"));
                 Assert.True(w["button104"].Enabled);
             });
         }
