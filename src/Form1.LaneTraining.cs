@@ -29,9 +29,9 @@ namespace SdkDemo08
                 writeFPGA(0x58, i);
                 // Writes 0x24 to register 0x5d and then pulses 0x5e high and low. This is the same
                 // latch sequence the second pass uses with the computed position.
-                writeFPGA(0x5d, (0x24));
-                writeFPGA(0x5e, (1));
-                writeFPGA(0x5e, (0));
+                writeFPGA(0x5d, 0x24);
+                writeFPGA(0x5e, 1);
+                writeFPGA(0x5e, 0);
                 // The value is built from two byte reads, with register 28 as the high byte and 29
                 // as the low byte. For example, 0x09 and 0x8e give 0x098E.
                 int ccc = readFPGA(28) * 256 + readFPGA(29);
@@ -44,8 +44,8 @@ namespace SdkDemo08
                 richTextBox1.AppendText("pos=" + wordpos.ToString() + System.Environment.NewLine);
                 writeFPGA(0x58, i);
                 writeFPGA(0x5d, wordpos);
-                writeFPGA(0x5e, (1));
-                writeFPGA(0x5e, (0));
+                writeFPGA(0x5e, 1);
+                writeFPGA(0x5e, 0);
 
                 ccc = readFPGA(28) * 256 + readFPGA(29);
                 richTextBox1.AppendText("results:" + ccc.ToString("X") + System.Environment.NewLine);
@@ -594,7 +594,7 @@ namespace SdkDemo08
                 writeFPGA(0x65, a);
                 writeFPGA(0x68, 1);
                 writeFPGA(0x68, 0);
-                pllTemp[a] = (byte)readFPGA(0xCC);
+                pllTemp[a] = readFPGA(0xCC);
             }
             labelPLLReadData.Text = "";
             for (UInt16 a = 0; a < 18; a++)
@@ -910,7 +910,7 @@ namespace SdkDemo08
             byte n_bit;
             n_rem = 0x00;
             n_prom[0] = (ushort)((0x0FFF & (n_prom[0])));
-            n_prom[7] = (ushort)0;
+            n_prom[7] = 0;
             for (cnt = 0; cnt < 16; cnt++)
             {
                 if (cnt % 2 == 1) n_rem ^= (ushort)((n_prom[cnt >> 1]) & 0x00FF);
@@ -924,7 +924,7 @@ namespace SdkDemo08
                     else n_rem = (n_rem << 1);
                 }
             }
-            n_rem = (uint)(((n_rem >> 12) & 0xF));
+            n_rem = (n_rem >> 12) & 0xF;
             return (byte)n_rem;
         }
 
@@ -1055,7 +1055,7 @@ namespace SdkDemo08
             {
 
                 writeFPGA(0x58, l);
-                tempvalue[l] = (byte)readFPGA(32);
+                tempvalue[l] = readFPGA(32);
             }
             richTextBox1.Clear();
             for (l = 0; l < 8; l++)

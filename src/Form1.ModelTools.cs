@@ -41,7 +41,7 @@ namespace SdkDemo08
                 writeFPGA(88, ii);
                 // Register 33 is the high byte and register 32 the low byte. For example 0x01 and
                 // 0x2C give 300.
-                a[ii] = (ushort)(256 * (ushort)readFPGA(33) + (ushort)readFPGA(32));
+                a[ii] = (ushort)(256 * readFPGA(33) + readFPGA(32));
                 richTextBox1.AppendText(a[ii].ToString() + " ");
             }
 
@@ -592,9 +592,9 @@ namespace SdkDemo08
             if (!SDKAPI)
             {
                 if (value == true)
-                    wvalue = (ushort)(512 + 2048 + 4096);
+                    wvalue = 512 + 2048 + 4096;
                 else
-                    wvalue = (ushort)0;
+                    wvalue = 0;
 
                 writeFPGA(45, MSB(wvalue));
                 writeFPGA(46, LSB(wvalue));
@@ -733,18 +733,18 @@ namespace SdkDemo08
                 Data0[i] = 0;
 
             richTextBox1.Clear();
-            LowLevelReadD5((byte)2, Data0);
+            LowLevelReadD5(2, Data0);
             richTextBox1.AppendText("has humidity sensor" + Data0[0]);
             richTextBox1.AppendText(Environment.NewLine);
             for (int i = 0; i < 64; i++)
                 Data0[i] = 0;
-            LowLevelReadD5((byte)7, Data0);
+            LowLevelReadD5(7, Data0);
             richTextBox1.AppendText("has pressure sensor:" + Data0[0]);
             richTextBox1.AppendText(Environment.NewLine);
 
             for (int i = 0; i < 64; i++)
                 Data0[i] = 0;
-            LowLevelReadD5((byte)1, Data0);
+            LowLevelReadD5(1, Data0);
             ushort humidity;
             double humidityvalue;
             // Humidity is big-endian in hundredths. For example 0x12 0x34 = 4660 gives 46.60%.
@@ -756,7 +756,7 @@ namespace SdkDemo08
             // The buffer is cleared before each request so a short reply cannot show stale bytes.
             for (int i = 0; i < 64; i++)
                 Data0[i] = 0;
-            LowLevelReadD5((byte)8, Data0);
+            LowLevelReadD5(8, Data0);
             ushort pressure;
             Double pressurevalue;
             pressure = (ushort)(Data0[0] * 256 + Data0[1]);
@@ -778,82 +778,82 @@ namespace SdkDemo08
 
         private void vScrollBar0_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)0, (byte)vScrollBar0.Value);
+            setDelay(0, (byte)vScrollBar0.Value);
         }
 
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)1, (byte)vScrollBar1.Value);
+            setDelay(1, (byte)vScrollBar1.Value);
         }
 
         private void vScrollBar2_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)2, (byte)vScrollBar2.Value);
+            setDelay(2, (byte)vScrollBar2.Value);
         }
 
         private void vScrollBar3_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)3, (byte)vScrollBar3.Value);
+            setDelay(3, (byte)vScrollBar3.Value);
         }
 
         private void vScrollBar4_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)4, (byte)vScrollBar4.Value);
+            setDelay(4, (byte)vScrollBar4.Value);
         }
 
         private void vScrollBar5_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)5, (byte)vScrollBar5.Value);
+            setDelay(5, (byte)vScrollBar5.Value);
         }
 
         private void vScrollBar6_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)6, (byte)vScrollBar6.Value);
+            setDelay(6, (byte)vScrollBar6.Value);
         }
 
         private void vScrollBar7_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)7, (byte)vScrollBar7.Value);
+            setDelay(7, (byte)vScrollBar7.Value);
         }
 
         private void vScrollBar8_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)8, (byte)vScrollBar8.Value);
+            setDelay(8, (byte)vScrollBar8.Value);
         }
 
         private void vScrollBar9_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)9, (byte)vScrollBar9.Value);
+            setDelay(9, (byte)vScrollBar9.Value);
         }
 
         private void vScrollBar10_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)10, (byte)vScrollBar10.Value);
+            setDelay(10, (byte)vScrollBar10.Value);
         }
 
         private void vScrollBar11_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)11, (byte)vScrollBar11.Value);
+            setDelay(11, (byte)vScrollBar11.Value);
         }
 
         private void vScrollBar12_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)12, (byte)vScrollBar12.Value);
+            setDelay(12, (byte)vScrollBar12.Value);
         }
 
         private void vScrollBar13_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)13, (byte)vScrollBar13.Value);
+            setDelay(13, (byte)vScrollBar13.Value);
         }
 
         private void vScrollBar14_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)14, (byte)vScrollBar14.Value);
+            setDelay(14, (byte)vScrollBar14.Value);
         }
 
         private void vScrollBar15_Scroll(object sender, ScrollEventArgs e)
         {
-            setDelay((byte)15, (byte)vScrollBar15.Value);
+            setDelay(15, (byte)vScrollBar15.Value);
         }
 
         private void button116_Click(object sender, EventArgs e)
@@ -877,22 +877,22 @@ namespace SdkDemo08
                 InputDelayValue[i] = pv[i];
             }
 
-            vScrollBar0.Value = (int)InputDelayValue[0];
-            vScrollBar1.Value = (int)InputDelayValue[1];
-            vScrollBar2.Value = (int)InputDelayValue[2];
-            vScrollBar3.Value = (int)InputDelayValue[3];
-            vScrollBar4.Value = (int)InputDelayValue[4];
-            vScrollBar5.Value = (int)InputDelayValue[5];
-            vScrollBar6.Value = (int)InputDelayValue[6];
-            vScrollBar7.Value = (int)InputDelayValue[7];
-            vScrollBar8.Value = (int)InputDelayValue[8];
-            vScrollBar9.Value = (int)InputDelayValue[9];
-            vScrollBar10.Value = (int)InputDelayValue[10];
-            vScrollBar11.Value = (int)InputDelayValue[11];
-            vScrollBar12.Value = (int)InputDelayValue[12];
-            vScrollBar13.Value = (int)InputDelayValue[13];
-            vScrollBar14.Value = (int)InputDelayValue[14];
-            vScrollBar15.Value = (int)InputDelayValue[15];
+            vScrollBar0.Value = InputDelayValue[0];
+            vScrollBar1.Value = InputDelayValue[1];
+            vScrollBar2.Value = InputDelayValue[2];
+            vScrollBar3.Value = InputDelayValue[3];
+            vScrollBar4.Value = InputDelayValue[4];
+            vScrollBar5.Value = InputDelayValue[5];
+            vScrollBar6.Value = InputDelayValue[6];
+            vScrollBar7.Value = InputDelayValue[7];
+            vScrollBar8.Value = InputDelayValue[8];
+            vScrollBar9.Value = InputDelayValue[9];
+            vScrollBar10.Value = InputDelayValue[10];
+            vScrollBar11.Value = InputDelayValue[11];
+            vScrollBar12.Value = InputDelayValue[12];
+            vScrollBar13.Value = InputDelayValue[13];
+            vScrollBar14.Value = InputDelayValue[14];
+            vScrollBar15.Value = InputDelayValue[15];
 
         }
 

@@ -24,8 +24,8 @@ namespace SdkDemo08
             writeCMOS(531, 1);
 
             //exp time set
-            uint exptime = (Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
-                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text));
+            uint exptime = Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
+                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text);
             // The exposure time is assembled in microseconds and passed to the controller in
             // tenths of a microsecond. For example, 2 s, 5 ms and 0 us gives 2,005,000 us, which
             // is sent as 20,050,000. The arithmetic is uint, so the times-ten value only fits for
@@ -85,8 +85,8 @@ namespace SdkDemo08
 
 
             //if set loop
-            if (checkBoxQHY174LoopExposure.Checked) writeFPGA2(36, (ushort)1);
-            else writeFPGA2(36, (ushort)0);
+            if (checkBoxQHY174LoopExposure.Checked) writeFPGA2(36, 1);
+            else writeFPGA2(36, 0);
             // 0-enable 1-disable exposure
             writeFPGA2(142, 1);
         }
@@ -101,8 +101,8 @@ namespace SdkDemo08
             button126.Enabled = false;
 
             //exp time set
-            uint exptime = (Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
-                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text));
+            uint exptime = Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
+                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text);
 
             // for test if the external trich signal for exp time will overpass the standard exptime every frame,
             // it maybe cause crtial problem , after external trich signal has beed setted.
@@ -278,7 +278,7 @@ namespace SdkDemo08
         {
             // Address 99 is the sync delay channel. button129 reads it back as its own pass after
             // delay addresses 0 to 14.
-            setDelay((byte)99, (byte)hScrollBarSyncDelay.Value);
+            setDelay(99, (byte)hScrollBarSyncDelay.Value);
         }
 
         private void button128_Click(object sender, EventArgs e)
@@ -634,8 +634,8 @@ namespace SdkDemo08
             writeCMOS(12462, 0);
 
             //exp time set
-            uint exptime = (Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
-                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text));
+            uint exptime = Convert.ToUInt32(textBoxQHY174TrigExpUS.Text) + 1000 * Convert.ToUInt32(textBoxQHY174TrigExpMS.Text)
+                            + 1000000 * Convert.ToUInt32(textBoxQHY174TrigExpSEC.Text);
             // The unit is the same as on the QHY174 path: microseconds times 10, sent to the
             // controller.
             setTrigControllerExpTimeTitan(exptime * 10);
@@ -687,8 +687,8 @@ namespace SdkDemo08
             writeFPGA(58, (ushort)trigmodecode);
 
             //if set loop
-            if (checkBoxQHY174LoopExposure.Checked) writeFPGA(36, (ushort)1);
-            else writeFPGA(36, (ushort)0);
+            if (checkBoxQHY174LoopExposure.Checked) writeFPGA(36, 1);
+            else writeFPGA(36, 0);
             // 0-enable 1-disable exposure
             writeFPGA(142, 1);
         }
@@ -1023,7 +1023,7 @@ namespace SdkDemo08
             // Ticks are 100 ns, so dividing by 10,000 gives milliseconds, and the next line
             // divides by 1000 to get seconds. For example, 30,000,000 ticks is 3000 ms, which is 3
             // s. With 90 frames, the reported rate is 30.
-            sec = (endtick) / (10000.0);
+            sec = endtick / 10000.0;
             fps = sec/1000.0;
 
             richTextBox1.AppendText("framecounter:" + frameCount + "  total used time:" + fps + " frame rate:" + frameCount / fps);

@@ -14,18 +14,18 @@ namespace SdkDemo08
         /// </summary>
         unsafe void setQHY268AnalogGain( ushort value )
         {
-            writeCMOS( (ushort)( 49 ), MSB( value ) );
-            writeCMOS( (ushort)( 48 ), LSB( value ) );
-            writeCMOS( (ushort)( 51 ), MSB( value ) );
-            writeCMOS( (ushort)( 50 ), LSB( value ) );
+            writeCMOS( 49, MSB( value ) );
+            writeCMOS( 48, LSB( value ) );
+            writeCMOS( 51, MSB( value ) );
+            writeCMOS( 50, LSB( value ) );
         }
 
         unsafe void setQHY410AnalogGain( ushort value )
         {
-            writeCMOS( (ushort)( 62 ), MSB( value ) );
-            writeCMOS( (ushort)( 61 ), LSB( value ) );
-            writeCMOS( (ushort)( 64 ), MSB( value ) );
-            writeCMOS( (ushort)( 63 ), LSB( value ) );
+            writeCMOS( 62, MSB( value ) );
+            writeCMOS( 61, LSB( value ) );
+            writeCMOS( 64, MSB( value ) );
+            writeCMOS( 63, LSB( value ) );
         }
 
         unsafe void setQHY485AnalogGain( ushort value )
@@ -37,8 +37,8 @@ namespace SdkDemo08
                 value = 2047;
             }
 
-            writeCMOS( (ushort)( 12421 ), MSB( value ) );
-            writeCMOS( (ushort)( 12420 ), LSB( value ) );
+            writeCMOS( 12421, MSB( value ) );
+            writeCMOS( 12420, LSB( value ) );
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace SdkDemo08
                 value = 2047;
             }
 
-            writeCMOS( (ushort)( 12299 ), MSB( value ) );
-            writeCMOS( (ushort)( 12298 ), LSB( value ) );
+            writeCMOS( 12299, MSB( value ) );
+            writeCMOS( 12298, LSB( value ) );
         }
 
         private unsafe void hScrollBar2_Scroll( object sender, ScrollEventArgs e )
@@ -229,16 +229,16 @@ namespace SdkDemo08
             //for QHY492,QHY485 write VMAX to cmos registers 
             if ( sensorModel == 492 )
             {
-                writeCMOS( (ushort)12459, MSB2( data ) );
-                writeCMOS( (ushort)12458, MSB1( data ) );
-                writeCMOS( (ushort)12457, MSB0( data ) );
+                writeCMOS( 12459, MSB2( data ) );
+                writeCMOS( 12458, MSB1( data ) );
+                writeCMOS( 12457, MSB0( data ) );
                 return;
             }
             else if ( sensorModel == 485 )
             {
-                writeCMOS( (ushort)12326, MSB2( data ) );
-                writeCMOS( (ushort)12325, MSB1( data ) );
-                writeCMOS( (ushort)12324, MSB0( data ) );
+                writeCMOS( 12326, MSB2( data ) );
+                writeCMOS( 12325, MSB1( data ) );
+                writeCMOS( 12324, MSB0( data ) );
                 // Only the 485 path waits 50 ms after the write.
                 Thread.Sleep( 50 );
                 return;
@@ -261,32 +261,32 @@ namespace SdkDemo08
 
         private unsafe void setQHY600SHR( ushort value )
         {
-            writeCMOS( (ushort)( 23 ), MSB( value ) );
-            writeCMOS( (ushort)( 22 ), LSB( value ) );
+            writeCMOS( 23, MSB( value ) );
+            writeCMOS( 22, LSB( value ) );
         }
 
         unsafe void setQHY268SHR( ushort value )
         {
-            writeCMOS( (ushort)( 25 ), MSB( value ) );
-            writeCMOS( (ushort)( 24 ), LSB( value ) );
+            writeCMOS( 25, MSB( value ) );
+            writeCMOS( 24, LSB( value ) );
         }
 
         unsafe void setQHY410SHR( ushort value )
         {
-            writeCMOS( (ushort)( 6 ), MSB( value ) );
-            writeCMOS( (ushort)( 5 ), LSB( value ) );
+            writeCMOS( 6, MSB( value ) );
+            writeCMOS( 5, LSB( value ) );
         }
 
         unsafe void setQHY485SHR( ushort value )
         {
-            writeCMOS( (ushort)( 12370 ), MSB2( value ) );
-            writeCMOS( (ushort)( 12369 ), MSB1( value ) );
-            writeCMOS( (ushort)( 12368 ), MSB0( value ) );
+            writeCMOS( 12370, MSB2( value ) );
+            writeCMOS( 12369, MSB1( value ) );
+            writeCMOS( 12368, MSB0( value ) );
         }
         unsafe void setQHY492SHR( ushort value )
         {
-            writeCMOS( (ushort)( 12333 ), MSB( value ) );
-            writeCMOS( (ushort)( 12332 ), LSB( value ) );
+            writeCMOS( 12333, MSB( value ) );
+            writeCMOS( 12332, LSB( value ) );
         }
         private unsafe void hScrollBar11_Scroll( object sender, ScrollEventArgs e )
         {
@@ -703,8 +703,8 @@ namespace SdkDemo08
         private unsafe void button5_Click( object sender, EventArgs e )
         {
             // Both counters take the VMAX slider's value, not a slider of their own.
-            setHCOUNT1( (ushort)( hScrollBar5.Value ) );
-            setHCOUNT2( (ushort)( hScrollBar5.Value ) );
+            setHCOUNT1( (ushort)hScrollBar5.Value );
+            setHCOUNT2( (ushort)hScrollBar5.Value );
             button5.Text = hScrollBar5.Value.ToString( );
         }
 
@@ -804,7 +804,7 @@ namespace SdkDemo08
 
         private unsafe void button10_Click( object sender, EventArgs e )
         {
-            PLL_RECONFIG( (ushort)( 2 ) );
+            PLL_RECONFIG( 2 );
         }
 
         private unsafe void button11_Click_1( object sender, EventArgs e )
@@ -832,14 +832,14 @@ namespace SdkDemo08
 
             // The lane number must be written to 0x58 before reading register 32, because that
             // read returns the selected lane's word position.
-            for ( i = (ushort)0; i < 8; i++ )
+            for ( i = 0; i < 8; i++ )
             {
                 writeFPGA( 0x58, i );
                 word_position[i] = readFPGA( 32 );
                 richTextBox1.AppendText( "lane" + i.ToString( ) + ":" + word_position[i].ToString( ) + "\r\n" );
             }
 
-            for ( j = (ushort)0; j < 8; j++ )
+            for ( j = 0; j < 8; j++ )
             {
                 // Only positions 0 to 5 count toward max. A lane reading 6 or more is reported,
                 // and because it is never below max, the loop below never corrects it.
@@ -1028,23 +1028,23 @@ namespace SdkDemo08
 
             }
 
-            writeFPGA( (ushort)( 102 ), 0 );
-            writeFPGA( (ushort)( 103 ), 0 );
+            writeFPGA( 102, 0 );
+            writeFPGA( 103, 0 );
 
             // Each byte is placed on register 100 with its index on 101. The 1-then-0 pulse on 102
             // latches it, so the data and index must be written before the pulse.
             for ( ushort j = 0; j < 18; j++ )
             {
-                writeFPGA( (ushort)( 100 ), data[j] );
-                writeFPGA( (ushort)( 101 ), (ushort)( j ) );
-                writeFPGA( (ushort)( 102 ), 1 );
-                writeFPGA( (ushort)( 102 ), 0 );
+                writeFPGA( 100, data[j] );
+                writeFPGA( 101, j );
+                writeFPGA( 102, 1 );
+                writeFPGA( 102, 0 );
             }
 
             // Pulsing 103 after all 18 bytes commits them as one set. The 10 ms wait comes before
             // the pulse on 0x53.
-            writeFPGA( (ushort)( 103 ), 1 );
-            writeFPGA( (ushort)( 103 ), 0 );
+            writeFPGA( 103, 1 );
+            writeFPGA( 103, 0 );
             Thread.Sleep( 10 );
 
             writeFPGA( 0x53, 0 );
@@ -1057,14 +1057,14 @@ namespace SdkDemo08
 
         private unsafe void button15_Click( object sender, EventArgs e )
         {
-            PLL_RECONFIG( (ushort)( 0 ) );
+            PLL_RECONFIG( 0 );
 
         }
 
         private unsafe void button15_Click_1( object sender, EventArgs e )
         {
-            setSVR( (ushort)( 0 ) );
-            writeCMOS( (ushort)( 0x3002 ), (ushort)( 0x0001 ) );
+            setSVR( 0 );
+            writeCMOS( 0x3002, 0x0001 );
         }
 
         private unsafe void button16_Click( object sender, EventArgs e )
@@ -1175,9 +1175,9 @@ namespace SdkDemo08
         {
             // Builds the exposure in microseconds. For example, 2 s, 3 ms and 500 us give 2003500.
             // The uint arithmetic wraps past 4294967295, which is just over 4294 seconds.
-            uint exptime = (uint)( Convert.ToUInt32( textBoxLLA3_US.Text ) +
+            uint exptime = Convert.ToUInt32( textBoxLLA3_US.Text ) +
             1000 * Convert.ToUInt32( textBoxLLA3_MS.Text ) +
-            1000000 * Convert.ToUInt32( textBoxLLA3_SEC.Text ) );
+            1000000 * Convert.ToUInt32( textBoxLLA3_SEC.Text );
             LowLevelA3( exptime );
 
         }

@@ -119,19 +119,19 @@ namespace SdkDemo08
             // method name. Fields are big-endian, the packet is sent by request 209, and unused
             // bytes stay zero.
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)160; pb[1] = (byte)mode; pb[2] = MSB(xbin); pb[3] = LSB(xbin); pb[4] = MSB(ybin); pb[5] = LSB(ybin); pb[6] = (byte)readmode;
+            pb[0] = 160; pb[1] = mode; pb[2] = MSB(xbin); pb[3] = LSB(xbin); pb[4] = MSB(ybin); pb[5] = LSB(ybin); pb[6] = readmode;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA1(byte speed)
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)161; pb[1] = (byte)speed;
+            pb[0] = 161; pb[1] = speed;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA2(byte resmode, ushort roixsize, ushort roixstart, ushort roiysize, ushort roiystart) // free
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)162; pb[1] = (byte)resmode; pb[2] = MSB(roixsize); pb[3] = LSB(roixsize); pb[4] = MSB(roixstart); pb[5] = LSB(roixstart); pb[6] = MSB(roiysize); pb[7] = LSB(roiysize); pb[8] = MSB(roiystart); pb[9] = LSB(roiystart);
+            pb[0] = 162; pb[1] = resmode; pb[2] = MSB(roixsize); pb[3] = LSB(roixsize); pb[4] = MSB(roixstart); pb[5] = LSB(roixstart); pb[6] = MSB(roiysize); pb[7] = LSB(roiysize); pb[8] = MSB(roiystart); pb[9] = LSB(roiystart);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA3(UInt32 exptime) // free
@@ -139,14 +139,14 @@ namespace SdkDemo08
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
             // The exposure time is packed big-endian in pb[1..4], for example 0x00012345 gives 00
             // 01 23 45. The rest of the 16-byte packet stays zero.
-            pb[0] = (byte)163; pb[1] = MSB3(exptime); pb[2] = MSB2(exptime); pb[3] = MSB1(exptime); pb[4] = MSB0(exptime);
+            pb[0] = 163; pb[1] = MSB3(exptime); pb[2] = MSB2(exptime); pb[3] = MSB1(exptime); pb[4] = MSB0(exptime);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA4(ushort againR, ushort dgainR, ushort againG, ushort dgainG, ushort againB, ushort dgainB)
         {
             byte[] pb = new byte[16];
             ushort a = 0, b = 0;
-            pb[0] = (byte)164; pb[1] = MSB(againR); pb[2] = LSB(againR); pb[3] = MSB(dgainR); pb[4] = LSB(dgainR); pb[5] = MSB(againG); pb[6] = LSB(againG); pb[7] = MSB(dgainG); pb[8] = LSB(dgainG);
+            pb[0] = 164; pb[1] = MSB(againR); pb[2] = LSB(againR); pb[3] = MSB(dgainR); pb[4] = LSB(dgainR); pb[5] = MSB(againG); pb[6] = LSB(againG); pb[7] = MSB(dgainG); pb[8] = LSB(dgainG);
             pb[9] = MSB(againB); pb[10] = LSB(againB); pb[11] = MSB(dgainB); pb[12] = LSB(dgainB);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
@@ -156,57 +156,57 @@ namespace SdkDemo08
             // 16-bit fields in pb[13..16].
             byte[] pb = new byte[32];
             ushort a = 0, b = 0;
-            pb[0] = (byte)164; pb[1] = MSB(againR); pb[2] = LSB(againR); pb[3] = MSB(dgainR); pb[4] = LSB(dgainR); pb[5] = MSB(againG); pb[6] = LSB(againG); pb[7] = MSB(dgainG); pb[8] = LSB(dgainG);
+            pb[0] = 164; pb[1] = MSB(againR); pb[2] = LSB(againR); pb[3] = MSB(dgainR); pb[4] = LSB(dgainR); pb[5] = MSB(againG); pb[6] = LSB(againG); pb[7] = MSB(dgainG); pb[8] = LSB(dgainG);
             pb[9] = MSB(againB); pb[10] = LSB(againB); pb[11] = MSB(dgainB); pb[12] = LSB(dgainB); pb[13] = MSB(eGain); pb[14] = LSB(eGain); pb[15] = MSB(HGCLGC); pb[16] = LSB(HGCLGC);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 32, pb);
         }
         private void LowLevelA5(byte usbtraffic) // bit[0:3]
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)165; pb[1] = (byte)usbtraffic;
+            pb[0] = 165; pb[1] = usbtraffic;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA6(byte command) //0x00=disable cooling 0x01= enable cooling
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)166; pb[1] = (byte)command;
+            pb[0] = 166; pb[1] = command;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA7(byte data)  // -30~33
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)167; pb[1] = (byte)data;
+            pb[0] = 167; pb[1] = data;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA8(ushort offset1R, ushort offset1G, ushort offset1B, ushort offset2R, ushort offset2G, ushort offset2B) // 1~64 free value
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)168; pb[1] = MSB(offset1R); pb[2] = LSB(offset1R); pb[3] = MSB(offset1G); pb[4] = LSB(offset1G); pb[5] = MSB(offset1B); pb[6] = LSB(offset1B);
+            pb[0] = 168; pb[1] = MSB(offset1R); pb[2] = LSB(offset1R); pb[3] = MSB(offset1G); pb[4] = LSB(offset1G); pb[5] = MSB(offset1B); pb[6] = LSB(offset1B);
             pb[7] = MSB(offset2R); pb[8] = LSB(offset2R); pb[9] = MSB(offset2G); pb[10] = LSB(offset2G); pb[11] = MSB(offset2B); pb[12] = LSB(offset2B);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelA9(byte data) // 0 disable ,1 enable
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)169; pb[1] = (byte)data;
+            pb[0] = 169; pb[1] = data;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelAC(byte mode, byte phase)
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)172; pb[1] = (byte)mode; pb[2] = (byte)phase;
+            pb[0] = 172; pb[1] = mode; pb[2] = phase;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelAE(byte command)
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)174; pb[1] = (byte)command;
+            pb[0] = 174; pb[1] = command;
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelAF(byte AutoControl, byte PWM, byte unit, ushort target_temp_c, ushort target_temp_adu) // -30~30 free
         {
             byte[] pb = new byte[16]; ushort a = 0, b = 0;
-            pb[0] = (byte)175; pb[1] = (byte)AutoControl; pb[2] = (byte)PWM; pb[3] = (byte)unit; pb[4] = MSB(target_temp_c); pb[5] = LSB(target_temp_c); pb[6] = MSB(target_temp_adu); pb[7] = LSB(target_temp_adu);
+            pb[0] = 175; pb[1] = AutoControl; pb[2] = PWM; pb[3] = unit; pb[4] = MSB(target_temp_c); pb[5] = LSB(target_temp_c); pb[6] = MSB(target_temp_adu); pb[7] = LSB(target_temp_adu);
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 209, a, b, 16, pb);
         }
         private void LowLevelAD()
@@ -260,8 +260,8 @@ namespace SdkDemo08
         } // table4 changed :0x38+wingel
         private void LowLevelD6(ushort command, byte[] xdata)
         {
-            ushort a = (ushort)0;
-            ushort b = (ushort)command;
+            ushort a = 0;
+            ushort b = command;
             // The D6 sub-command travels in the wIndex field, and 64 bytes of xdata are sent.
             // xdata must hold at least 64 bytes.
             libqhyccd.C_QHYCCDVendRequestWrite(camhandle, 214, a, b, 64, xdata);
@@ -330,19 +330,19 @@ namespace SdkDemo08
         {
             // Bits 31..24 of a 32-bit value. With MSB2, MSB1 and MSB0 it splits a value into
             // big-endian bytes, for example 0x00012345 gives 0x00, 0x01, 0x23, 0x45.
-            return (byte)(((uint)(i & 0xFF000000)) / 0x100 / 0x100 / 0x100);
+            return (byte)((i & 0xFF000000) / 0x100 / 0x100 / 0x100);
         }
         private byte MSB2(uint i)
         {
-            return (byte)(((uint)(i & 0x00FF0000)) / 0x100 / 0x100);
+            return (byte)((i & 0x00FF0000) / 0x100 / 0x100);
         }
         private byte MSB1(uint i)
         {
-            return (byte)(((uint)(i & 0x0000FF00)) / 0x100);
+            return (byte)((i & 0x0000FF00) / 0x100);
         }
         private byte MSB0(uint i)
         {
-            return (byte)(((uint)(i & 0x000000FF)) % 0x100);
+            return (byte)((i & 0x000000FF) % 0x100);
         }
         private void enableDDR(bool i)
         {
@@ -787,7 +787,7 @@ namespace SdkDemo08
                 pixData = 0;
                 // This assumes the bitmap stride is exactly x * 4, which holds for the 32-bit
                 // pixel format of a default Bitmap.
-                rgbArray = new byte[(uint)(x * h * 4)];
+                rgbArray = new byte[x * h * 4];
                 for (uint i = 0; i < h; i++)
                     for (uint j = 0; j < x; j++)
                     {
@@ -832,7 +832,7 @@ namespace SdkDemo08
                 ptr = bmpData.Scan0;
                 s = 0; index = 0;
                 pixData = 0;
-                rgbArray = new byte[(uint)(x * h * 4)];
+                rgbArray = new byte[x * h * 4];
                 for (uint i = 0; i < h; i++)
                     for (uint j = 0; j < x; j++)
                     {
@@ -869,7 +869,7 @@ namespace SdkDemo08
                 ptr = bmpData.Scan0;
                 s = 0; index = 0;
                 pixData = 0;
-                rgbArray = new byte[(uint)(x * h * 4)];
+                rgbArray = new byte[x * h * 4];
                 for (uint i = 0; i < h; i++)
                     for (uint j = 0; j < x; j++)
                     {
