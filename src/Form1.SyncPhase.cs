@@ -15,10 +15,10 @@ namespace SdkDemo08
         {
             // Passed unchanged as the first argument of every SetInputDelay call in this handler.
             // Only the second argument changes.
-            ushort temp = 99;
+            ushort lane = 99;
             // Holds one sample per delay setting, 0 through 22. The sizes of the scan loop and the
             // run search below depend on this length of 23.
-            ushort[] temps = new ushort[23];
+            ushort[] samples = new ushort[23];
             // Part-train mode stays on for the whole search. It is switched off again at the end
             // on both the success and the failure path.
             EnablePartTrain(true);
@@ -28,7 +28,7 @@ namespace SdkDemo08
             richTextBox1.AppendText("Let assume the SYNC is in safe position (setInputDelay=0). So we can find 098E" + Environment.NewLine);
             // The first guess is delay 0. The sleep lets the new delay settle before the pixel
             // bytes are read.
-            SetInputDelay(temp, 0);
+            SetInputDelay(lane, 0);
             System.Threading.Thread.Sleep(100);
             byte[] b1 = new byte[6];
             bool flag = false;
@@ -63,7 +63,7 @@ namespace SdkDemo08
             if (!flag)
             {
                 richTextBox1.AppendText("Since we can not find the 98E. we assume the position is not good. Now change a position(pos=3) to try again" + Environment.NewLine);
-                SetInputDelay(temp, 3);
+                SetInputDelay(lane, 3);
                 System.Threading.Thread.Sleep(100);
                 // The same six-address read as above, repeated after the delay change. b1 is
                 // overwritten.
@@ -100,27 +100,27 @@ namespace SdkDemo08
                 // found, or set back to 0 when none is.
                 for (j = 0; j < 23; j++)
                 {
-                    SetInputDelay(temp, j);
+                    SetInputDelay(lane, j);
                     System.Threading.Thread.Sleep(50);
-                    temps[j] = readFPGA((ushort)(pos + 33));
+                    samples[j] = readFPGA((ushort)(pos + 33));
                 }
                 j = 0;
                 // Samples are printed in hex without padding, so a value such as 0x8 shows as "8".
                 for (j = 0; j < 23; j++)
                 {
-                    richTextBox1.AppendText(temps[j].ToString("x") + " ");
+                    richTextBox1.AppendText(samples[j].ToString("x") + " ");
                 }
                 richTextBox1.AppendText(Environment.NewLine);
                 j = 0;
-                // The loop stops at 20 so that j + 2 stays within index 22 of temps. The condition
+                // The loop stops at 20 so that j + 2 stays within index 22 of samples. The condition
                 // needs three consecutive matches, so a single noisy hit is ignored.
                 for (j = 0; j < 21; j++)
                 {
-                    if (temps[j] == 0x98 && temps[j + 1] == 0x98 && temps[j + 2] == 0x98)
+                    if (samples[j] == 0x98 && samples[j + 1] == 0x98 && samples[j + 2] == 0x98)
                     {
                         // Sets the delay to the centre of the three matching samples. For example,
                         // matches at 5, 6 and 7 give delay 6.
-                        SetInputDelay(temp, (ushort)(j + 1));
+                        SetInputDelay(lane, (ushort)(j + 1));
                         richTextBox1.AppendText("SET SYNC INPUT DELAY:" + (j + 1).ToString());
                         // Forces the loop to end after the first run. The loop increment takes j
                         // to 23, which fails j < 21, so later runs are ignored.
@@ -130,7 +130,7 @@ namespace SdkDemo08
                 // The loop ends at 21 only when no run of three was found.
                 if (j == 21)
                 {
-                    SetInputDelay(temp, 0);
+                    SetInputDelay(lane, 0);
                     richTextBox1.AppendText("sync phase correction not success:");
                 }
             }
@@ -138,7 +138,7 @@ namespace SdkDemo08
             {
                 // When 0x98 was never found in either attempt, the delay goes back to 0, the first
                 // position assumed to be usable.
-                SetInputDelay(temp, 0);
+                SetInputDelay(lane, 0);
                 richTextBox1.AppendText("sync phase correction not success:");
             }
             // Switches part-train mode off on every path through the handler, including the

@@ -612,7 +612,6 @@ namespace SdkDemo08
             // gives 0x1D.
             vv = -65040 & i;
             vv = vv >> 4;
-            vv = vv;
             AN_SDA0 = (byte)vv;
             // -65522 & i is i & 0x0E, shifted into bits 7..5, and bit 0 of i goes to bit 2. For
             // 470 this gives 0x60 + 0x13 + 0 = 0x73.
