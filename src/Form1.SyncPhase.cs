@@ -30,66 +30,66 @@ namespace SdkDemo08
             // bytes are read.
             SetInputDelay(lane, 0);
             System.Threading.Thread.Sleep(100);
-            byte[] b1 = new byte[6];
-            bool flag = false;
+            byte[] pixelBytes = new byte[6];
+            bool found = false;
             byte pos = 0;
             // Reads six consecutive FPGA addresses starting at 33. Index i maps to address i + 33,
             // and the scan below relies on the same offset.
             for (byte i = 0; i < 6; i++)
             {
-                b1[i] = readFPGA((ushort)(i + 33));
-                richTextBox1.AppendText(b1[i].ToString("x") + " ");
+                pixelBytes[i] = readFPGA((ushort)(i + 33));
+                richTextBox1.AppendText(pixelBytes[i].ToString("x") + " ");
             }
             richTextBox1.AppendText(Environment.NewLine);
             // The loop does not stop at the first match. If 0x98 shows up in more than one slot,
             // pos ends up as the last matching index.
             for (byte j = 0; j < 6; j++)
             {
-                if (b1[j] == 0x98)
+                if (pixelBytes[j] == 0x98)
                 {
                     richTextBox1.AppendText("Find Train Position:" + j.ToString() + " ");
                     pos = j;
-                    flag = true;
+                    found = true;
                 }
             }
             richTextBox1.AppendText(Environment.NewLine);
-            richTextBox1.AppendText(flag.ToString());
+            richTextBox1.AppendText(found.ToString());
             richTextBox1.AppendText(Environment.NewLine);
             // Lets the text box repaint between the blocking sleeps. Without it, nothing would
             // appear until the handler returns.
             Application.DoEvents();
             // There is only one retry, at delay 3. If that also finds no 0x98, the handler skips
             // the sweep and falls through to the failure branch.
-            if (!flag)
+            if (!found)
             {
                 richTextBox1.AppendText("Since we can not find the 98E. we assume the position is not good. Now change a position(pos=3) to try again" + Environment.NewLine);
                 SetInputDelay(lane, 3);
                 System.Threading.Thread.Sleep(100);
-                // The same six-address read as above, repeated after the delay change. b1 is
+                // The same six-address read as above, repeated after the delay change. pixelBytes is
                 // overwritten.
                 for (int i = 0; i < 6; i++)
                 {
-                    b1[i] = readFPGA((ushort)(i + 33));
-                    richTextBox1.AppendText(b1[i].ToString("x") + " ");
+                    pixelBytes[i] = readFPGA((ushort)(i + 33));
+                    richTextBox1.AppendText(pixelBytes[i].ToString("x") + " ");
                 }
                 richTextBox1.AppendText(Environment.NewLine);
                 for (byte j = 0; j < 6; j++)
                 {
-                    if (b1[j] == 0x98)
+                    if (pixelBytes[j] == 0x98)
                     {
                         richTextBox1.AppendText("Find Train Position:" + j.ToString() + " ");
                         pos = j;
-                        flag = true;
+                        found = true;
                    }
                 }
                 richTextBox1.AppendText(Environment.NewLine);
-                richTextBox1.AppendText(flag.ToString());
+                richTextBox1.AppendText(found.ToString());
                 richTextBox1.AppendText(Environment.NewLine);
                 Application.DoEvents();
             }
             // pos is only meaningful here. It holds the slot where 0x98 was last seen, on the
             // first or the second attempt.
-            if (flag == true)
+            if (found == true)
             {
                 richTextBox1.AppendText("now begin to scan sync phase based on the train code in PIX:" + pos.ToString());
                 richTextBox1.AppendText(Environment.NewLine);
